@@ -15,21 +15,21 @@ namespace Plugin.Extension.LogEventSinks
         }
 
         /// <summary>
-        /// Only Error and Information keep their level; Debug, Verbose, Warning and Fatal all go to
-        /// Warn, so a Fatal event shows as a warning in the host log.
+        /// Error and Fatal go to Error, Information to Info; Debug, Verbose and Warning all go to
+        /// Warn.
         /// </summary>
         public void Emit(LogEvent logEvent)
         {
             // A null provider renders with the current culture.
             string message = logEvent.RenderMessage(_formatProvider);
 
-            // The exception is passed only for Error events; for other levels it is dropped and
-            // only the rendered message is written.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // The exception is passed only for Error and Fatal events; for other levels it is dropped
+            // and only the rendered message is written.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
             }
