@@ -23,8 +23,8 @@ namespace Plugin.Extension.LogEventSinks
             // A null provider renders with the current culture.
             string message = logEvent.RenderMessage(_formatProvider);
 
-            // The exception is passed only for Error and Fatal events; for other levels it is dropped
-            // and only the rendered message is written.
+            // The exception is passed only for Error and Fatal; for other levels it is dropped and
+            // only the rendered message is written.
             if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
